@@ -5,6 +5,7 @@ namespace RunApp
 {
     class Program
     {
+        [STAThread]
         static void Main(string[] args)
         {
             //use open file dialog to select the program to run
