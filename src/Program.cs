@@ -22,12 +22,11 @@ namespace RunApp
             {
                 try
                 {
-                    string fileName = openFileDialog.FileName;
                     System.Diagnostics.Process p = new System.Diagnostics.Process();
                     // No Exited handler is attached; the launcher starts the program and returns
                     // without waiting for it.
                     p.EnableRaisingEvents = false;
-                    p.StartInfo.FileName = fileName;
+                    p.StartInfo.FileName = openFileDialog.FileName;
                     p.Start();
                 }
                 catch (Exception ex)
